@@ -117,6 +117,18 @@ namespace M_Model
 		{
 		}
 
+		public M_Goods(string goodsCode, string goodsName, string goodsPrice, int goodsCount, string merNo, string merName, string createTime, string updateTime)
+		{
+			this.goodsCode = goodsCode;
+			this.goodsName = goodsName;
+			this.goodsPrice = goodsPrice;
+			this.goodsCount = goodsCount;
+			this.merNo = merNo;
+			this.merName = merName;
+			this.createTime = createTime;
+			this.updateTime = updateTime;
+		}
+
 		/// <summary>
 		/// Calls an eight-argument constructor with a count of 1, so a record built this way always
 		/// starts with goodsCount 1.
