@@ -19,6 +19,7 @@ public class ModelTests
 		Assert.Same(goods.goodsPrice, copy.goodsPrice);
 		Assert.Same(goods.merNo, copy.merNo);
 		Assert.Same(goods.merName, copy.merName);
+		Assert.Same(goods.createTime, copy.createTime);
 		Assert.Same(goods.updateTime, copy.updateTime);
 
 		copy.goodsName = "Coffee";
