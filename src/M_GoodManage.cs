@@ -11,10 +11,10 @@ namespace M_Model
 		private int _tick;
 		private M_Goods _goods;
 
-		public M_GoodManage(M_Goods _M_goods)
+		public M_GoodManage(M_Goods goods)
 		{
 			Tick = Environment.TickCount;
-			M_goods = _M_goods;
+			M_goods = goods;
 		}
 
 		public int Tick
