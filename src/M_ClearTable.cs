@@ -17,7 +17,7 @@ namespace M_Model
 		/// </summary>
 		private int _way;
 		private M_HotKey _keyGroup;
-		private System.Nullable<System.Drawing.Point> _location;
+		private Point? _location;
 		private int _step;
 		private bool _enableHuitian;
 
@@ -69,7 +69,7 @@ namespace M_Model
 			}
 		}
 
-		public System.Nullable<System.Drawing.Point> Location
+		public Point? Location
 		{
 			get
 			{
