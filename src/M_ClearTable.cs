@@ -114,10 +114,9 @@ namespace M_Model
 			Index = 1;
 			TimeSpan = 100;
 			// KeyGroup is never null after construction; it starts as modifier None with key None.
-			M_HotKey hotKey = new M_HotKey();
-			hotKey.KeyModifier = KeyModifiers.None;
-			hotKey.Key = Keys.None;
-			KeyGroup = hotKey;
+			KeyGroup = new M_HotKey();
+			KeyGroup.KeyModifier = KeyModifiers.None;
+			KeyGroup.Key = Keys.None;
 			Location = null;
 			EnableHuitian = true;
 		}
