@@ -1,4 +1,4 @@
-using TaMIUufgd7gI9Y7bda;
+using ProgramStrings;
 
 namespace M_Model
 {
@@ -165,7 +165,7 @@ namespace M_Model
 		/// </summary>
 		public override string ToString()
 		{
-			return string.Format(RhEaPhK7GuorTt2uit.iQThijmvo3(0), goodsCode, goodsName);
+			return string.Format(StringTable.Get(0), goodsCode, goodsName);
 		}
 	}
 	#endregion
