@@ -1,5 +1,5 @@
-// Stand-in for the program's string lookup, which the program holds and this library
-// does not. The hidden strings are not decoded here: every index gets one neutral format.
+// Stand-in for the program's string lookup, which this library does not hold.
+// The hidden strings are not decoded here: every index gets one neutral format.
 namespace ProgramStrings
 {
 	internal class StringTable
